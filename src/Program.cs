@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Security.Principal;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace PCIe_EC8001_Debugging_Tool
@@ -36,7 +37,7 @@ namespace PCIe_EC8001_Debugging_Tool
                     ProcessStartInfo startInfo = new ProcessStartInfo();
                     startInfo.FileName = Application.ExecutablePath;
                     
-                    startInfo.Arguments = string.Join(" ", Args);
+                    startInfo.Arguments = string.Join(" ", Array.ConvertAll(Args, arg => "\"" + Regex.Replace(Regex.Replace(arg, @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1") + "\""));
                     startInfo.Verb = "runas";
                     Process.Start(startInfo);
                     Application.Exit();
