@@ -81,12 +81,12 @@ namespace PCIe_EC8001_Debugging_Tool
 
         public static Int16 Option()
         {
-            XmlDocument xmldocPasswordConfig = new XmlDocument();
+            XmlDocument xmldocConfig = new XmlDocument();
             // A null resolver stops the settings file from pulling in external resources while it
             // loads.
-            xmldocPasswordConfig.XmlResolver = null;
-            xmldocPasswordConfig.Load(Global.ConfigXMLPath);
-            XmlNode nodeOption = xmldocPasswordConfig.GetElementsByTagName("ConnectOption")[0];
+            xmldocConfig.XmlResolver = null;
+            xmldocConfig.Load(Global.ConfigXMLPath);
+            XmlNode nodeOption = xmldocConfig.GetElementsByTagName("ConnectOption")[0];
             
             // Only the first ConnectOption element is read; a missing element or non-numeric text
             // throws here.
