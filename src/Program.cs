@@ -15,7 +15,6 @@ namespace PCIe_EC8001_Debugging_Tool
         static void Main(string[] Args)
         {                        
             WindowsIdentity current = WindowsIdentity.GetCurrent();
-            Application.EnableVisualStyles();
 
             WindowsPrincipal crtPpal = new WindowsPrincipal(current);
             // Only an administrator gets the form; otherwise the tool relaunches itself elevated
